@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
-using FenviDex;
 using Xunit;
 
 namespace FenviDex.Tests
