@@ -385,6 +385,21 @@ namespace FenviDex
             // The key is matched against array2 labels, so any valid row and seat is accepted
             // whether or not it was booked.
             lstseat = lstRow.Text + lstSeat.Text; //This string is the combination of the seat the person have
+            // The same single shift as in booking. It closes the gap an earlier cancel left in
+            // slot 0, so the next name in line is at the head when the seat is handed on.
+            if (arrayWL[0] == "")
+            {
+                arrayWL[0] = arrayWL[1];
+                arrayWL[1] = arrayWL[2];
+                arrayWL[2] = arrayWL[3];
+                arrayWL[3] = arrayWL[4];
+                arrayWL[4] = arrayWL[5];
+                arrayWL[5] = arrayWL[6];
+                arrayWL[6] = arrayWL[7];
+                arrayWL[7] = arrayWL[8];
+                arrayWL[8] = arrayWL[9];
+                arrayWL[9] = "";
+            }
             //Compare the string with the seat that the user is asking to cancel
             if (lstseat == array2[0, 0])
             {
@@ -397,11 +412,10 @@ namespace FenviDex
                 //If the seat is cancelled then the system will look in the waaiting list and see if someone can have that seat
                 if (arrayWL[0] != "")
                 {
-                    // Only slot 0 is read. If slot 0 is empty but later slots are not, because no
-                    // shift has run yet, the seat stays free.
+                    // Only slot 0 is read; the shift above has already closed any gap at the head.
                     array1[0, 0] = arrayWL[0];
-                    // Clearing slot 0 leaves a gap at the head. The next add or show closes it by
-                    // shifting the list up.
+                    // Clearing slot 0 leaves a gap at the head. The next book, cancel, add or show
+                    // closes it by shifting the list up.
                     arrayWL[0] = "";
                 }
             }
@@ -600,8 +614,13 @@ namespace FenviDex
         /// </summary>
         private void btnAddTwoWaitingList_Click(object sender, EventArgs e) // Add the the name in the waiting list
         {  
+            // An empty name, or one never typed, stops here, before any slot is changed.
+            if (string.IsNullOrEmpty(name))
+            {
+                MessageBox.Show("You did not enter a name." + "\n" + "Please add your name to the name text box.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Hand); //Show error messsage
+            }
             // Check if the plane is not full, so the person cant add themself to the waiting list
-            if (array1[0, 0] != array2[0, 0] && array1[0, 1] != array2[0, 1] && array1[0, 2] != array2[0, 2] && array1[1, 0] != array2[1, 0] && array1[1, 1] != array2[1, 1] && array1[1, 2] != array2[1, 2] && array1[2, 0] != array2[2, 0] && array1[2, 1] != array2[2, 1] && array1[2, 2] != array2[2, 2] && array1[3, 0] != array2[3, 0] && array1[3, 1] != array2[3, 1] && array1[3, 2] != array2[3, 2] && array1[4, 0] != array2[4, 0] && array1[4, 1] != array2[4, 1] && array1[4, 2] != array2[4, 2])
+            else if (array1[0, 0] != array2[0, 0] && array1[0, 1] != array2[0, 1] && array1[0, 2] != array2[0, 2] && array1[1, 0] != array2[1, 0] && array1[1, 1] != array2[1, 1] && array1[1, 2] != array2[1, 2] && array1[2, 0] != array2[2, 0] && array1[2, 1] != array2[2, 1] && array1[2, 2] != array2[2, 2] && array1[3, 0] != array2[3, 0] && array1[3, 1] != array2[3, 1] && array1[3, 2] != array2[3, 2] && array1[4, 0] != array2[4, 0] && array1[4, 1] != array2[4, 1] && array1[4, 2] != array2[4, 2])
             {
                 // The same single shift as in booking. It closes the gap a cancel leaves in slot 0
                 // before the name is placed.

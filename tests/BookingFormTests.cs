@@ -117,6 +117,15 @@ namespace FenviDex.Tests
             Click("btnCancel");
             Assert.Equal("Wes", Seats()[10]);
 
+            // Two cancels in a row each hand a seat on to the next name in line.
+            foreach (var waiting in new[] { "P1", "P2", "P3" })
+                Click("btnAddTwoWaitingList", waiting);
+            Pick("D", "0");
+            Click("btnCancel");
+            Pick("D", "2");
+            Click("btnCancel");
+            Assert.Equal(new[] { "P1", "Wes", "P2" }, Seats().Skip(9).Take(3));
+
             var before = Seats();
             PickNothing();
             Assert.Equal(new[] { "Error" }, Click("btnCancel"));
