@@ -57,7 +57,7 @@ namespace FenviDex
         private TextBox textBoxStatus;
         private Button btnBook; // This design field is a button with the following function, if the seat is available, book the seat and tell the person the seat is taken
         private Button btnCancel; // This design field is a button with the following function, cancel the seat that the person have
-        private Button btnAddTwoWaitingList; // This design field is a button with the following function, add the name to the waiting list.
+        private Button btnAddToWaitingList; // This design field is a button with the following function, add the name to the waiting list.
         private TextBox textBoxName; // This design field is a text box to store the person name and use it for the functions
         private Button btnShowAll; // This design field is a button with the following function, show all taken seet and available seat
         private Button btnShowWaitingL; // This design field is a button with the following function, show all the person that was added to the waiting list
@@ -612,7 +612,7 @@ namespace FenviDex
         /// <summary>
         /// Queues the current name, but only once every seat is taken.
         /// </summary>
-        private void btnAddTwoWaitingList_Click(object sender, EventArgs e) // Add the the name in the waiting list
+        private void btnAddToWaitingList_Click(object sender, EventArgs e) // Add the the name in the waiting list
         {  
             // An empty name, or one never typed, stops here, before any slot is changed.
             if (string.IsNullOrEmpty(name))
@@ -773,7 +773,7 @@ private void InitializeComponent()
             this.textBoxStatus = new System.Windows.Forms.TextBox();
             this.btnBook = new System.Windows.Forms.Button();
             this.btnCancel = new System.Windows.Forms.Button();
-            this.btnAddTwoWaitingList = new System.Windows.Forms.Button();
+            this.btnAddToWaitingList = new System.Windows.Forms.Button();
             this.textBoxName = new System.Windows.Forms.TextBox();
             this.btnShowAll = new System.Windows.Forms.Button();
             this.btnShowWaitingL = new System.Windows.Forms.Button();
@@ -968,15 +968,15 @@ private void InitializeComponent()
             this.btnCancel.UseVisualStyleBackColor = true;
             this.btnCancel.Click += new System.EventHandler(this.btnCancel_Click);
             // 
-            // btnAddTwoWaitingList
+            // btnAddToWaitingList
             // 
-            this.btnAddTwoWaitingList.Location = new System.Drawing.Point(334, 177);
-            this.btnAddTwoWaitingList.Name = "btnAddTwoWaitingList";
-            this.btnAddTwoWaitingList.Size = new System.Drawing.Size(124, 23);
-            this.btnAddTwoWaitingList.TabIndex = 22;
-            this.btnAddTwoWaitingList.Text = "Add To Waiting List";
-            this.btnAddTwoWaitingList.UseVisualStyleBackColor = true;
-            this.btnAddTwoWaitingList.Click += new System.EventHandler(this.btnAddTwoWaitingList_Click);
+            this.btnAddToWaitingList.Location = new System.Drawing.Point(334, 177);
+            this.btnAddToWaitingList.Name = "btnAddToWaitingList";
+            this.btnAddToWaitingList.Size = new System.Drawing.Size(124, 23);
+            this.btnAddToWaitingList.TabIndex = 22;
+            this.btnAddToWaitingList.Text = "Add To Waiting List";
+            this.btnAddToWaitingList.UseVisualStyleBackColor = true;
+            this.btnAddToWaitingList.Click += new System.EventHandler(this.btnAddToWaitingList_Click);
             // 
             // textBoxName
             // 
@@ -1134,7 +1134,7 @@ private void InitializeComponent()
             this.Controls.Add(this.btnShowWaitingL);
             this.Controls.Add(this.btnShowAll);
             this.Controls.Add(this.textBoxName);
-            this.Controls.Add(this.btnAddTwoWaitingList);
+            this.Controls.Add(this.btnAddToWaitingList);
             this.Controls.Add(this.btnCancel);
             this.Controls.Add(this.btnBook);
             this.Controls.Add(this.textBoxStatus);

@@ -112,14 +112,14 @@ namespace FenviDex.Tests
             Assert.Equal("A2", Seats()[2]);
 
             Click("btnFillAll");
-            Click("btnAddTwoWaitingList", "Wes");
+            Click("btnAddToWaitingList", "Wes");
             Pick("D", "1");
             Click("btnCancel");
             Assert.Equal("Wes", Seats()[10]);
 
             // Two cancels in a row each hand a seat on to the next name in line.
             foreach (var waiting in new[] { "P1", "P2", "P3" })
-                Click("btnAddTwoWaitingList", waiting);
+                Click("btnAddToWaitingList", waiting);
             Pick("D", "0");
             Click("btnCancel");
             Pick("D", "2");
@@ -145,15 +145,15 @@ namespace FenviDex.Tests
         [Fact]
         public void AddToWaitingList_OpensOnlyOnAFullPlane_AndHoldsTenNames()
         {
-            Assert.Equal(new[] { "Error" }, Click("btnAddTwoWaitingList", "N0"));
+            Assert.Equal(new[] { "Error" }, Click("btnAddToWaitingList", "N0"));
             Assert.Equal("", WaitingList()[0]);
 
             Click("btnFillAll");
             Pick("A", "0");
             Assert.Equal(new[] { "Error", "Successfull" }, Click("btnBook", "N0"));
             for (int i = 1; i < 10; i++)
-                Assert.Equal(new[] { "Successfull" }, Click("btnAddTwoWaitingList", "N" + i));
-            Assert.Equal(new[] { "Error" }, Click("btnAddTwoWaitingList", "N10"));
+                Assert.Equal(new[] { "Successfull" }, Click("btnAddToWaitingList", "N" + i));
+            Assert.Equal(new[] { "Error" }, Click("btnAddToWaitingList", "N10"));
 
             Assert.Equal(Enumerable.Range(0, 10).Select(i => "N" + i), WaitingList());
         }
@@ -162,9 +162,9 @@ namespace FenviDex.Tests
         public void ShowWaitingList_ClosesTheGapAfterTheHeadGetsASeat()
         {
             Click("btnFillAll");
-            Click("btnAddTwoWaitingList", "P1");
-            Click("btnAddTwoWaitingList", "P2");
-            Click("btnAddTwoWaitingList", "P3");
+            Click("btnAddToWaitingList", "P1");
+            Click("btnAddToWaitingList", "P2");
+            Click("btnAddToWaitingList", "P3");
 
             // Each cancel hands the head a seat and leaves a gap at slot 0; the next Book, Add
             // or Show closes it before it queues or shows anything.
@@ -173,7 +173,7 @@ namespace FenviDex.Tests
             Click("btnBook", "P4");
             Pick("E", "1");
             Click("btnCancel");
-            Click("btnAddTwoWaitingList", "P5");
+            Click("btnAddToWaitingList", "P5");
             Pick("E", "2");
             Click("btnCancel");
 
