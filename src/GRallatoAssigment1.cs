@@ -30,7 +30,7 @@ namespace FenviDex
         private string[] arrayWL = new string[] { "", "", "", "", "", "", "", "", "", "" }; // Create your array of strings of size 10 to store the waiting list
         private bool status; // Create a member fiels of type bool to see if seat is avalible
         private string seat; // Create a member fiels of type string to know the seat of the person
-        private string lstseat; // Create a member fiels of type string to know teh row abd seat of the person
+        private string pickedSeat; // Create a member fiels of type string to know teh row abd seat of the person
         private bool s; // Create a member fiels of type bool to fill in all the seat
         private string swap; // Create a member fiels of type string to know the name the is going to swap
 
@@ -95,67 +95,67 @@ namespace FenviDex
             // The key is the row letter plus the seat digit, e.g. "C" + "1" gives "C1", the same
             // form as the labels in array2. With nothing picked in a list, that part adds nothing,
             // so an empty or partial key matches no seat.
-            lstseat = lstRow.Text + lstSeat.Text; // This string will be the combination of of row and seat the person picks in the list
+            pickedSeat = lstRow.Text + lstSeat.Text; // This string will be the combination of of row and seat the person picks in the list
 
             // Every branch in this chain needs two things: the key names that seat, and the cell
             // still holds its label. So a matching branch always means the picked seat is free.
-            if (lstseat == array2[0, 0] && array1[0, 0] == array2[0, 0]) // If the string matches the one in the array and in the array the corresponding number is in our copy array then Open will be shown
+            if (pickedSeat == array2[0, 0] && array1[0, 0] == array2[0, 0]) // If the string matches the one in the array and in the array the corresponding number is in our copy array then Open will be shown
             {
                 textBoxStatus.Text = "Open"; // Show status
             }
-            else if (lstseat == array2[0, 1] && array1[0, 1] == array2[0, 1])
+            else if (pickedSeat == array2[0, 1] && array1[0, 1] == array2[0, 1])
             {
                 textBoxStatus.Text = "Open";
             }
-            else if (lstseat == array2[0, 2] && array1[0, 2] == array2[0, 2])
+            else if (pickedSeat == array2[0, 2] && array1[0, 2] == array2[0, 2])
             {
                 textBoxStatus.Text = "Open";
             }
-            else if (lstseat == array2[1, 0] && array1[1, 0] == array2[1, 0])
+            else if (pickedSeat == array2[1, 0] && array1[1, 0] == array2[1, 0])
             {
                 textBoxStatus.Text = "Open";
             }
-            else if (lstseat == array2[1, 1] && array1[1, 1] == array2[1, 1])
+            else if (pickedSeat == array2[1, 1] && array1[1, 1] == array2[1, 1])
             {
                 textBoxStatus.Text = "Open";
             }
-            else if (lstseat == array2[1, 2] && array1[1, 2] == array2[1, 2])
+            else if (pickedSeat == array2[1, 2] && array1[1, 2] == array2[1, 2])
             {
                 textBoxStatus.Text = "Open";
             }
-            else if (lstseat == array2[2, 0] && array1[2, 0] == array2[2, 0])
+            else if (pickedSeat == array2[2, 0] && array1[2, 0] == array2[2, 0])
             {
                 textBoxStatus.Text = "Open";
             }
-            else if (lstseat == array2[2, 1] && array1[2, 1] == array2[2, 1])
+            else if (pickedSeat == array2[2, 1] && array1[2, 1] == array2[2, 1])
             {
                 textBoxStatus.Text = "Open";
             }
-            else if (lstseat == array2[2, 2] && array1[2, 2] == array2[2, 2])
+            else if (pickedSeat == array2[2, 2] && array1[2, 2] == array2[2, 2])
             {
                 textBoxStatus.Text = "Open";
             }
-            else if (lstseat == array2[3, 0] && array1[3, 0] == array2[3, 0])
+            else if (pickedSeat == array2[3, 0] && array1[3, 0] == array2[3, 0])
             {
                 textBoxStatus.Text = "Open";
             }
-            else if (lstseat == array2[3, 1] && array1[3, 1] == array2[3, 1])
+            else if (pickedSeat == array2[3, 1] && array1[3, 1] == array2[3, 1])
             {
                 textBoxStatus.Text = "Open";
             }
-            else if (lstseat == array2[3, 2] && array1[3, 2] == array2[3, 2])
+            else if (pickedSeat == array2[3, 2] && array1[3, 2] == array2[3, 2])
             {
                 textBoxStatus.Text = "Open";
             }
-            else if (lstseat == array2[4, 0] && array1[4, 0] == array2[4, 0])
+            else if (pickedSeat == array2[4, 0] && array1[4, 0] == array2[4, 0])
             {
                 textBoxStatus.Text = "Open";
             }
-            else if (lstseat == array2[4, 1] && array1[4, 1] == array2[4, 1])
+            else if (pickedSeat == array2[4, 1] && array1[4, 1] == array2[4, 1])
             {
                 textBoxStatus.Text = "Open";
             }
-            else if (lstseat == array2[4, 2] && array1[4, 2] == array2[4, 2])
+            else if (pickedSeat == array2[4, 2] && array1[4, 2] == array2[4, 2])
             {
                 textBoxStatus.Text = "Open";
             }
@@ -182,7 +182,7 @@ namespace FenviDex
         /// </summary>
         private void btnBook_Click(object sender, EventArgs e) // This button takes the name of the person and order their seat
         {
-            lstseat = lstRow.Text + lstSeat.Text; // This string is the combination of the seat the person picks
+            pickedSeat = lstRow.Text + lstSeat.Text; // This string is the combination of the seat the person picks
             // The box is reread here rather than trusting the field, so the booked name is exactly
             // what the box shows now.
             name = textBoxName.Text; //Set a nname to the textbox name
@@ -195,7 +195,7 @@ namespace FenviDex
             else
             {
               //This if part will check if the seat that the person particular picked is avaible or not
-                if (seat == "A0" || lstseat == "A0" && array1[0, 0] == array2[0, 0]) 
+                if (seat == "A0" || pickedSeat == "A0" && array1[0, 0] == array2[0, 0]) 
               {
                     // Replacing the label with the name is what marks the seat as taken for
                     // Status, Show All and the full-plane test.
@@ -204,78 +204,78 @@ namespace FenviDex
                 MessageBox.Show("Successfull booking.", "Successfull", MessageBoxButtons.OK, MessageBoxIcon.Asterisk); //Show succesfull messsage
                 }
 
-                else if (seat == "A1" || lstseat == "A1" && array1[0, 1] == array2[0, 1])
+                else if (seat == "A1" || pickedSeat == "A1" && array1[0, 1] == array2[0, 1])
                   {
                     array1[0, 1] = name; // Book this seat fot the person
                     MessageBox.Show("Successfull booking.", "Successfull", MessageBoxButtons.OK, MessageBoxIcon.Asterisk); //Show succesfull messsage
                 }
-                else if (seat == "A2" || lstseat == "A2" && array1[0, 2] == array2[0, 2])
+                else if (seat == "A2" || pickedSeat == "A2" && array1[0, 2] == array2[0, 2])
                 {
                     array1[0, 2] = name; // Book this seat fot the person
                     MessageBox.Show("Successfull booking.", "Successfull", MessageBoxButtons.OK, MessageBoxIcon.Asterisk); //Show succesfull messsage
                 }
-                else if (seat == "B0" || lstseat == "B0" && array1[1, 0] == array2[1, 0])
+                else if (seat == "B0" || pickedSeat == "B0" && array1[1, 0] == array2[1, 0])
                 {
                     array1[1, 0] = name; // Book this seat fot the person
                     MessageBox.Show("Successfull booking.", "Successfull", MessageBoxButtons.OK, MessageBoxIcon.Asterisk); //Show succesfull messsage
                 }
-                else if (seat == "B1" || lstseat == "B1" && array1[1, 1] == array2[1, 1])
+                else if (seat == "B1" || pickedSeat == "B1" && array1[1, 1] == array2[1, 1])
                 {
                     array1[1, 1] = name; // Book this seat fot the person
                     MessageBox.Show("Successfull booking.", "Successfull", MessageBoxButtons.OK, MessageBoxIcon.Asterisk); //Show succesfull messsage
                 }
-                else if (seat == "B2" || lstseat == "B2" && array1[1, 2] == array2[1, 2])
+                else if (seat == "B2" || pickedSeat == "B2" && array1[1, 2] == array2[1, 2])
                 {
                     array1[1, 2] = name; // Book this seat fot the person
                     MessageBox.Show("Successfull booking.", "Successfull", MessageBoxButtons.OK, MessageBoxIcon.Asterisk); //Show succesfull messsage
                 }
-                else if (seat == "C0" || lstseat == "C0" && array1[2, 0] == array2[2, 0])
+                else if (seat == "C0" || pickedSeat == "C0" && array1[2, 0] == array2[2, 0])
                 {
                     array1[2, 0] = name; // Book this seat fot the person
                     MessageBox.Show("Successfull booking.", "Successfull", MessageBoxButtons.OK, MessageBoxIcon.Asterisk); //Show succesfull messsage
                 }
-                else if (seat == "C1" || lstseat == "C1" && array1[2, 1] == array2[2, 1])
+                else if (seat == "C1" || pickedSeat == "C1" && array1[2, 1] == array2[2, 1])
                 {
                     array1[2, 1] = name; // Book this seat fot the person
                     MessageBox.Show("Successfull booking.", "Successfull", MessageBoxButtons.OK, MessageBoxIcon.Asterisk); //Show succesfull messsage
                 }
-                else if (seat == "C2" || lstseat == "C2" && array1[2, 2] == array2[2, 2])
+                else if (seat == "C2" || pickedSeat == "C2" && array1[2, 2] == array2[2, 2])
                 {
                     array1[2, 2] = name; // Book this seat fot the person
                     MessageBox.Show("Successfull booking.", "Successfull", MessageBoxButtons.OK, MessageBoxIcon.Asterisk); //Show succesfull messsage
                 }
-                else if (seat == "D0" || lstseat == "D0" && array1[3, 0] == array2[3, 0])
+                else if (seat == "D0" || pickedSeat == "D0" && array1[3, 0] == array2[3, 0])
                 {
                     array1[3, 0] = name; // Book this seat fot the person
                     MessageBox.Show("Successfull booking.", "Successfull", MessageBoxButtons.OK, MessageBoxIcon.Asterisk); //Show succesfull messsage
                 }
-                else if (seat == "D1" || lstseat == "D1" && array1[3, 1] == array2[3, 1])
+                else if (seat == "D1" || pickedSeat == "D1" && array1[3, 1] == array2[3, 1])
                 {
                     array1[3, 1] = name; // Book this seat fot the person
                     MessageBox.Show("Successfull booking.", "Successfull", MessageBoxButtons.OK, MessageBoxIcon.Asterisk); //Show succesfull messsage
                 }
-                else if (seat == "D2" || lstseat == "D2" && array1[3, 2] == array2[3, 2])
+                else if (seat == "D2" || pickedSeat == "D2" && array1[3, 2] == array2[3, 2])
                 {
                     array1[3, 2] = name; // Book this seat fot the person
                     MessageBox.Show("Successfull booking.", "Successfull", MessageBoxButtons.OK, MessageBoxIcon.Asterisk); //Show succesfull messsage
                 }
-                else if (seat == "E0" || lstseat == "E0" && array1[4, 0] == array2[4, 0])
+                else if (seat == "E0" || pickedSeat == "E0" && array1[4, 0] == array2[4, 0])
                 {
                     array1[4, 0] = name; // Book this seat fot the person
                     MessageBox.Show("Successfull booking.", "Successfull", MessageBoxButtons.OK, MessageBoxIcon.Asterisk); //Show succesfull messsage
                 }
-                else if (seat == "E1" || lstseat == "E1" && array1[4, 1] == array2[4, 1])
+                else if (seat == "E1" || pickedSeat == "E1" && array1[4, 1] == array2[4, 1])
                 {
                     array1[4, 1] = name; // Book this seat fot the person
                     MessageBox.Show("Successfull booking.", "Successfull", MessageBoxButtons.OK, MessageBoxIcon.Asterisk); //Show succesfull messsage
                 }
-                else if (seat == "E2" || lstseat == "E2" && array1[4, 2] == array2[4, 2])
+                else if (seat == "E2" || pickedSeat == "E2" && array1[4, 2] == array2[4, 2])
                 {
                     array1[4, 2] = name; // Book this seat fot the person
                     MessageBox.Show("Successfull booking.", "Successfull", MessageBoxButtons.OK, MessageBoxIcon.Asterisk); //Show succesfull messsage
                 }
                 // These else if statments are to tell the user things if sometime doesnt work
-                else if (lstseat == "") 
+                else if (pickedSeat == "") 
                 {
                     // This is tested before the full-plane check. Pressing Book with nothing
                     // picked on a full plane therefore reports a missing seat and does not queue
@@ -384,7 +384,7 @@ namespace FenviDex
         {
             // The key is matched against array2 labels, so any valid row and seat is accepted
             // whether or not it was booked.
-            lstseat = lstRow.Text + lstSeat.Text; //This string is the combination of the seat the person have
+            pickedSeat = lstRow.Text + lstSeat.Text; //This string is the combination of the seat the person have
             // The same single shift as in booking. It closes the gap an earlier cancel left in
             // slot 0, so the next name in line is at the head when the seat is handed on.
             if (arrayWL[0] == "")
@@ -401,7 +401,7 @@ namespace FenviDex
                 arrayWL[9] = "";
             }
             //Compare the string with the seat that the user is asking to cancel
-            if (lstseat == array2[0, 0])
+            if (pickedSeat == array2[0, 0])
             {
                 // Writing the label back marks the seat as free. If the head of the queue takes it
                 // next, it is booked again under their name.
@@ -419,7 +419,7 @@ namespace FenviDex
                     arrayWL[0] = "";
                 }
             }
-            else if (lstseat == array2[0, 1])
+            else if (pickedSeat == array2[0, 1])
             {
                 array1[0, 1] = array2[0, 1]; // If true then put back this seaat to its oriiginal position
                 MessageBox.Show("Successfull cancelling your seat.", "Successfull", MessageBoxButtons.OK, MessageBoxIcon.Asterisk); //Show succesfull messsage
@@ -430,7 +430,7 @@ namespace FenviDex
                     arrayWL[0] = "";
                 }
             }
-            else if (lstseat == array2[0, 2])
+            else if (pickedSeat == array2[0, 2])
             {
                 array1[0, 2] = array2[0, 2]; // If true then put back this seaat to its oriiginal position
                 MessageBox.Show("Successfull cancelling your seat.", "Successfull", MessageBoxButtons.OK, MessageBoxIcon.Asterisk); //Show succesfull messsage
@@ -441,7 +441,7 @@ namespace FenviDex
                     arrayWL[0] = "";
                 }
             }
-            else if (lstseat == array2[1, 0])
+            else if (pickedSeat == array2[1, 0])
             {
                 array1[1, 0] = array2[1, 0]; // If true then put back this seaat to its oriiginal position
                 MessageBox.Show("Successfull cancelling your seat.", "Successfull", MessageBoxButtons.OK, MessageBoxIcon.Asterisk); //Show succesfull messsage
@@ -452,7 +452,7 @@ namespace FenviDex
                     arrayWL[0] = "";
                 }
             }
-            else if (lstseat == array2[1, 1])
+            else if (pickedSeat == array2[1, 1])
             {
                 array1[1, 1] = array2[1, 1]; // If true then put back this seaat to its oriiginal position
                 MessageBox.Show("Successfull cancelling your seat.", "Successfull", MessageBoxButtons.OK, MessageBoxIcon.Asterisk); //Show succesfull messsage
@@ -463,7 +463,7 @@ namespace FenviDex
                     arrayWL[0] = "";
                 }
             }
-            else if (lstseat == array2[1, 2])
+            else if (pickedSeat == array2[1, 2])
             {
                 array1[1, 2] = array2[1, 2]; // If true then put back this seaat to its oriiginal position
                 MessageBox.Show("Successfull cancelling your seat.", "Successfull", MessageBoxButtons.OK, MessageBoxIcon.Asterisk); //Show succesfull messsage
@@ -474,7 +474,7 @@ namespace FenviDex
                     arrayWL[0] = "";
                 }
             }
-            else if (lstseat == array2[2, 0])
+            else if (pickedSeat == array2[2, 0])
             {
                 array1[2, 0] = array2[2, 0]; // If true then put back this seaat to its oriiginal position
                 MessageBox.Show("Successfull cancelling your seat.", "Successfull", MessageBoxButtons.OK, MessageBoxIcon.Asterisk); //Show succesfull messsage
@@ -485,7 +485,7 @@ namespace FenviDex
                     arrayWL[0] = "";
                 }
             }
-            else if (lstseat == array2[2, 1])
+            else if (pickedSeat == array2[2, 1])
             {
                 array1[2, 1] = array2[2, 1]; // If true then put back this seaat to its oriiginal position
                 MessageBox.Show("Successfull cancelling your seat.", "Successfull", MessageBoxButtons.OK, MessageBoxIcon.Asterisk); //Show succesfull messsage
@@ -496,7 +496,7 @@ namespace FenviDex
                     arrayWL[0] = "";
                 }
             }
-            else if (lstseat == array2[2, 2])
+            else if (pickedSeat == array2[2, 2])
             {
                 array1[2, 2] = array2[2, 2]; // If true then put back this seaat to its oriiginal position
                 MessageBox.Show("Successfull cancelling your seat.", "Successfull", MessageBoxButtons.OK, MessageBoxIcon.Asterisk); //Show succesfull messsage
@@ -507,7 +507,7 @@ namespace FenviDex
                     arrayWL[0] = "";
                 }
             }
-            else if (lstseat == array2[3, 0])
+            else if (pickedSeat == array2[3, 0])
             {
                 array1[3, 0] = array2[3, 0]; // If true then put back this seaat to its oriiginal position
                 MessageBox.Show("Successfull cancelling your seat.", "Successfull", MessageBoxButtons.OK, MessageBoxIcon.Asterisk); //Show succesfull messsage
@@ -518,7 +518,7 @@ namespace FenviDex
                     arrayWL[0] = "";
                 }
             }
-            else if (lstseat == array2[3, 1])
+            else if (pickedSeat == array2[3, 1])
             {
                 array1[3, 1] = array2[3, 1]; // If true then put back this seaat to its oriiginal position
                 MessageBox.Show("Successfull cancelling your seat.", "Successfull", MessageBoxButtons.OK, MessageBoxIcon.Asterisk); //Show succesfull messsage
@@ -529,7 +529,7 @@ namespace FenviDex
                     arrayWL[0] = "";
                 }
             }
-            else if (lstseat == array2[3, 2])
+            else if (pickedSeat == array2[3, 2])
             {
                 array1[3, 2] = array2[3, 2]; // If true then put back this seaat to its oriiginal position
                 MessageBox.Show("Successfull cancelling your seat.", "Successfull", MessageBoxButtons.OK, MessageBoxIcon.Asterisk); //Show succesfull messsage
@@ -540,7 +540,7 @@ namespace FenviDex
                     arrayWL[0] = "";
                 }
             }
-            else if (lstseat == array2[4, 0])
+            else if (pickedSeat == array2[4, 0])
             {
                 array1[4, 0] = array2[4, 0]; // If true then put back this seaat to its oriiginal position
                 MessageBox.Show("Successfull cancelling your seat.", "Successfull", MessageBoxButtons.OK, MessageBoxIcon.Asterisk); //Show succesfull messsage
@@ -551,7 +551,7 @@ namespace FenviDex
                     arrayWL[0] = "";
                 }
             }
-            else if (lstseat == array2[4, 1])
+            else if (pickedSeat == array2[4, 1])
             {
                 array1[4, 1] = array2[4, 1]; // If true then put back this seaat to its oriiginal position
                 MessageBox.Show("Successfull cancelling your seat.", "Successfull", MessageBoxButtons.OK, MessageBoxIcon.Asterisk); //Show succesfull messsage
@@ -562,7 +562,7 @@ namespace FenviDex
                     arrayWL[0] = "";
                 }
             }
-            else if (lstseat == array2[4, 2])
+            else if (pickedSeat == array2[4, 2])
             {
                 array1[4, 2] = array2[4, 2]; // If true then put back this seaat to its oriiginal position
                 MessageBox.Show("Successfull cancelling your seat.", "Successfull", MessageBoxButtons.OK, MessageBoxIcon.Asterisk); //Show succesfull messsage
