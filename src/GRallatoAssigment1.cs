@@ -6,18 +6,18 @@ namespace FenviDex
 {
     /// <summary>
     /// Seat state is kept in two 5x3 grids: rows A to E by seat 0 to 2. A seat is free exactly when
-    /// its cell in array1 still equals its label in array2, and taken when it holds anything else,
+    /// its cell in seats still equals its label in seatLabels, and taken when it holds anything else,
     /// such as a name or the fill-all placeholder.
     /// </summary>
     public class GRallatoAssigment1 : Form
     {
         /* Private member fiels of your class: */
-        private string[,] array1 = new string[,] { { "A0", "A1", "A2" }, { "B0", "B1", "B2" }, { "C0", "C1", "C2" }, { "D0", "D1", "D2" }, { "E0", "E1", "E2" } }; //Create your 2D array to store the seats
+        private string[,] seats = new string[,] { { "A0", "A1", "A2" }, { "B0", "B1", "B2" }, { "C0", "C1", "C2" }, { "D0", "D1", "D2" }, { "E0", "E1", "E2" } }; //Create your 2D array to store the seats
         /// <summary>
         /// Reference copy of the seat labels. No shown code writes to it, so it is the fixed
         /// yardstick for "free" and the table that cancelling restores labels from.
         /// </summary>
-        private string[,] array2 = new string[,] { { "A0", "A1", "A2" }, { "B0", "B1", "B2" }, { "C0", "C1", "C2" }, { "D0", "D1", "D2" }, { "E0", "E1", "E2" } };
+        private string[,] seatLabels = new string[,] { { "A0", "A1", "A2" }, { "B0", "B1", "B2" }, { "C0", "C1", "C2" }, { "D0", "D1", "D2" }, { "E0", "E1", "E2" } };
         /// <summary>
         /// Updated by textBoxName_TextChanged on every keystroke, and reread from the box when
         /// booking. Add To Waiting List uses this field as it stands.
@@ -93,75 +93,75 @@ namespace FenviDex
         private void btnStatus_Click(object sender, EventArgs e) //  This button is to tell if a person can book a seat ot not
         {
             // The key is the row letter plus the seat digit, e.g. "C" + "1" gives "C1", the same
-            // form as the labels in array2. With nothing picked in a list, that part adds nothing,
+            // form as the labels in seatLabels. With nothing picked in a list, that part adds nothing,
             // so an empty or partial key matches no seat.
             pickedSeat = lstRow.Text + lstSeat.Text; // This string will be the combination of of row and seat the person picks in the list
 
             // Every branch in this chain needs two things: the key names that seat, and the cell
             // still holds its label. So a matching branch always means the picked seat is free.
-            if (pickedSeat == array2[0, 0] && array1[0, 0] == array2[0, 0]) // If the string matches the one in the array and in the array the corresponding number is in our copy array then Open will be shown
+            if (pickedSeat == seatLabels[0, 0] && seats[0, 0] == seatLabels[0, 0]) // If the string matches the one in the array and in the array the corresponding number is in our copy array then Open will be shown
             {
                 textBoxStatus.Text = "Open"; // Show status
             }
-            else if (pickedSeat == array2[0, 1] && array1[0, 1] == array2[0, 1])
+            else if (pickedSeat == seatLabels[0, 1] && seats[0, 1] == seatLabels[0, 1])
             {
                 textBoxStatus.Text = "Open";
             }
-            else if (pickedSeat == array2[0, 2] && array1[0, 2] == array2[0, 2])
+            else if (pickedSeat == seatLabels[0, 2] && seats[0, 2] == seatLabels[0, 2])
             {
                 textBoxStatus.Text = "Open";
             }
-            else if (pickedSeat == array2[1, 0] && array1[1, 0] == array2[1, 0])
+            else if (pickedSeat == seatLabels[1, 0] && seats[1, 0] == seatLabels[1, 0])
             {
                 textBoxStatus.Text = "Open";
             }
-            else if (pickedSeat == array2[1, 1] && array1[1, 1] == array2[1, 1])
+            else if (pickedSeat == seatLabels[1, 1] && seats[1, 1] == seatLabels[1, 1])
             {
                 textBoxStatus.Text = "Open";
             }
-            else if (pickedSeat == array2[1, 2] && array1[1, 2] == array2[1, 2])
+            else if (pickedSeat == seatLabels[1, 2] && seats[1, 2] == seatLabels[1, 2])
             {
                 textBoxStatus.Text = "Open";
             }
-            else if (pickedSeat == array2[2, 0] && array1[2, 0] == array2[2, 0])
+            else if (pickedSeat == seatLabels[2, 0] && seats[2, 0] == seatLabels[2, 0])
             {
                 textBoxStatus.Text = "Open";
             }
-            else if (pickedSeat == array2[2, 1] && array1[2, 1] == array2[2, 1])
+            else if (pickedSeat == seatLabels[2, 1] && seats[2, 1] == seatLabels[2, 1])
             {
                 textBoxStatus.Text = "Open";
             }
-            else if (pickedSeat == array2[2, 2] && array1[2, 2] == array2[2, 2])
+            else if (pickedSeat == seatLabels[2, 2] && seats[2, 2] == seatLabels[2, 2])
             {
                 textBoxStatus.Text = "Open";
             }
-            else if (pickedSeat == array2[3, 0] && array1[3, 0] == array2[3, 0])
+            else if (pickedSeat == seatLabels[3, 0] && seats[3, 0] == seatLabels[3, 0])
             {
                 textBoxStatus.Text = "Open";
             }
-            else if (pickedSeat == array2[3, 1] && array1[3, 1] == array2[3, 1])
+            else if (pickedSeat == seatLabels[3, 1] && seats[3, 1] == seatLabels[3, 1])
             {
                 textBoxStatus.Text = "Open";
             }
-            else if (pickedSeat == array2[3, 2] && array1[3, 2] == array2[3, 2])
+            else if (pickedSeat == seatLabels[3, 2] && seats[3, 2] == seatLabels[3, 2])
             {
                 textBoxStatus.Text = "Open";
             }
-            else if (pickedSeat == array2[4, 0] && array1[4, 0] == array2[4, 0])
+            else if (pickedSeat == seatLabels[4, 0] && seats[4, 0] == seatLabels[4, 0])
             {
                 textBoxStatus.Text = "Open";
             }
-            else if (pickedSeat == array2[4, 1] && array1[4, 1] == array2[4, 1])
+            else if (pickedSeat == seatLabels[4, 1] && seats[4, 1] == seatLabels[4, 1])
             {
                 textBoxStatus.Text = "Open";
             }
-            else if (pickedSeat == array2[4, 2] && array1[4, 2] == array2[4, 2])
+            else if (pickedSeat == seatLabels[4, 2] && seats[4, 2] == seatLabels[4, 2])
             {
                 textBoxStatus.Text = "Open";
             }
 
             // This else if statment will show an error if the seat/given string is not available and the current array doesnt match the copy one.
-            else if (array1[0, 0] != array2[0, 0] && array1[0, 1] != array2[0, 1] && array1[0, 2] != array2[0, 2] && array1[1, 0] != array2[1, 0] && array1[1, 1] != array2[1, 1] && array1[1, 2] != array2[1, 2] && array1[2, 0] != array2[2, 0] && array1[2, 1] != array2[2, 1] && array1[2, 2] != array2[2, 2] && array1[3, 0] != array2[3, 0] && array1[3, 1] != array2[3, 1] && array1[3, 2] != array2[3, 2] && array1[4, 0] != array2[4, 0] && array1[4, 1] != array2[4, 1] && array1[4, 2] != array2[4, 2])
+            else if (seats[0, 0] != seatLabels[0, 0] && seats[0, 1] != seatLabels[0, 1] && seats[0, 2] != seatLabels[0, 2] && seats[1, 0] != seatLabels[1, 0] && seats[1, 1] != seatLabels[1, 1] && seats[1, 2] != seatLabels[1, 2] && seats[2, 0] != seatLabels[2, 0] && seats[2, 1] != seatLabels[2, 1] && seats[2, 2] != seatLabels[2, 2] && seats[3, 0] != seatLabels[3, 0] && seats[3, 1] != seatLabels[3, 1] && seats[3, 2] != seatLabels[3, 2] && seats[4, 0] != seatLabels[4, 0] && seats[4, 1] != seatLabels[4, 1] && seats[4, 2] != seatLabels[4, 2])
             {
                 // This is reached only when no branch matched a free seat and all 15 cells differ
                 // from their labels. On a full plane this message replaces "Taken".
@@ -195,83 +195,83 @@ namespace FenviDex
             else
             {
               //This if part will check if the seat that the person particular picked is avaible or not
-                if (seat == "A0" || pickedSeat == "A0" && array1[0, 0] == array2[0, 0]) 
+                if (seat == "A0" || pickedSeat == "A0" && seats[0, 0] == seatLabels[0, 0]) 
               {
                     // Replacing the label with the name is what marks the seat as taken for
                     // Status, Show All and the full-plane test.
-                    array1[0, 0] = name; // Book this seat fot the person
+                    seats[0, 0] = name; // Book this seat fot the person
                     
                 MessageBox.Show("Successfull booking.", "Successfull", MessageBoxButtons.OK, MessageBoxIcon.Asterisk); //Show succesfull messsage
                 }
 
-                else if (seat == "A1" || pickedSeat == "A1" && array1[0, 1] == array2[0, 1])
+                else if (seat == "A1" || pickedSeat == "A1" && seats[0, 1] == seatLabels[0, 1])
                   {
-                    array1[0, 1] = name; // Book this seat fot the person
+                    seats[0, 1] = name; // Book this seat fot the person
                     MessageBox.Show("Successfull booking.", "Successfull", MessageBoxButtons.OK, MessageBoxIcon.Asterisk); //Show succesfull messsage
                 }
-                else if (seat == "A2" || pickedSeat == "A2" && array1[0, 2] == array2[0, 2])
+                else if (seat == "A2" || pickedSeat == "A2" && seats[0, 2] == seatLabels[0, 2])
                 {
-                    array1[0, 2] = name; // Book this seat fot the person
+                    seats[0, 2] = name; // Book this seat fot the person
                     MessageBox.Show("Successfull booking.", "Successfull", MessageBoxButtons.OK, MessageBoxIcon.Asterisk); //Show succesfull messsage
                 }
-                else if (seat == "B0" || pickedSeat == "B0" && array1[1, 0] == array2[1, 0])
+                else if (seat == "B0" || pickedSeat == "B0" && seats[1, 0] == seatLabels[1, 0])
                 {
-                    array1[1, 0] = name; // Book this seat fot the person
+                    seats[1, 0] = name; // Book this seat fot the person
                     MessageBox.Show("Successfull booking.", "Successfull", MessageBoxButtons.OK, MessageBoxIcon.Asterisk); //Show succesfull messsage
                 }
-                else if (seat == "B1" || pickedSeat == "B1" && array1[1, 1] == array2[1, 1])
+                else if (seat == "B1" || pickedSeat == "B1" && seats[1, 1] == seatLabels[1, 1])
                 {
-                    array1[1, 1] = name; // Book this seat fot the person
+                    seats[1, 1] = name; // Book this seat fot the person
                     MessageBox.Show("Successfull booking.", "Successfull", MessageBoxButtons.OK, MessageBoxIcon.Asterisk); //Show succesfull messsage
                 }
-                else if (seat == "B2" || pickedSeat == "B2" && array1[1, 2] == array2[1, 2])
+                else if (seat == "B2" || pickedSeat == "B2" && seats[1, 2] == seatLabels[1, 2])
                 {
-                    array1[1, 2] = name; // Book this seat fot the person
+                    seats[1, 2] = name; // Book this seat fot the person
                     MessageBox.Show("Successfull booking.", "Successfull", MessageBoxButtons.OK, MessageBoxIcon.Asterisk); //Show succesfull messsage
                 }
-                else if (seat == "C0" || pickedSeat == "C0" && array1[2, 0] == array2[2, 0])
+                else if (seat == "C0" || pickedSeat == "C0" && seats[2, 0] == seatLabels[2, 0])
                 {
-                    array1[2, 0] = name; // Book this seat fot the person
+                    seats[2, 0] = name; // Book this seat fot the person
                     MessageBox.Show("Successfull booking.", "Successfull", MessageBoxButtons.OK, MessageBoxIcon.Asterisk); //Show succesfull messsage
                 }
-                else if (seat == "C1" || pickedSeat == "C1" && array1[2, 1] == array2[2, 1])
+                else if (seat == "C1" || pickedSeat == "C1" && seats[2, 1] == seatLabels[2, 1])
                 {
-                    array1[2, 1] = name; // Book this seat fot the person
+                    seats[2, 1] = name; // Book this seat fot the person
                     MessageBox.Show("Successfull booking.", "Successfull", MessageBoxButtons.OK, MessageBoxIcon.Asterisk); //Show succesfull messsage
                 }
-                else if (seat == "C2" || pickedSeat == "C2" && array1[2, 2] == array2[2, 2])
+                else if (seat == "C2" || pickedSeat == "C2" && seats[2, 2] == seatLabels[2, 2])
                 {
-                    array1[2, 2] = name; // Book this seat fot the person
+                    seats[2, 2] = name; // Book this seat fot the person
                     MessageBox.Show("Successfull booking.", "Successfull", MessageBoxButtons.OK, MessageBoxIcon.Asterisk); //Show succesfull messsage
                 }
-                else if (seat == "D0" || pickedSeat == "D0" && array1[3, 0] == array2[3, 0])
+                else if (seat == "D0" || pickedSeat == "D0" && seats[3, 0] == seatLabels[3, 0])
                 {
-                    array1[3, 0] = name; // Book this seat fot the person
+                    seats[3, 0] = name; // Book this seat fot the person
                     MessageBox.Show("Successfull booking.", "Successfull", MessageBoxButtons.OK, MessageBoxIcon.Asterisk); //Show succesfull messsage
                 }
-                else if (seat == "D1" || pickedSeat == "D1" && array1[3, 1] == array2[3, 1])
+                else if (seat == "D1" || pickedSeat == "D1" && seats[3, 1] == seatLabels[3, 1])
                 {
-                    array1[3, 1] = name; // Book this seat fot the person
+                    seats[3, 1] = name; // Book this seat fot the person
                     MessageBox.Show("Successfull booking.", "Successfull", MessageBoxButtons.OK, MessageBoxIcon.Asterisk); //Show succesfull messsage
                 }
-                else if (seat == "D2" || pickedSeat == "D2" && array1[3, 2] == array2[3, 2])
+                else if (seat == "D2" || pickedSeat == "D2" && seats[3, 2] == seatLabels[3, 2])
                 {
-                    array1[3, 2] = name; // Book this seat fot the person
+                    seats[3, 2] = name; // Book this seat fot the person
                     MessageBox.Show("Successfull booking.", "Successfull", MessageBoxButtons.OK, MessageBoxIcon.Asterisk); //Show succesfull messsage
                 }
-                else if (seat == "E0" || pickedSeat == "E0" && array1[4, 0] == array2[4, 0])
+                else if (seat == "E0" || pickedSeat == "E0" && seats[4, 0] == seatLabels[4, 0])
                 {
-                    array1[4, 0] = name; // Book this seat fot the person
+                    seats[4, 0] = name; // Book this seat fot the person
                     MessageBox.Show("Successfull booking.", "Successfull", MessageBoxButtons.OK, MessageBoxIcon.Asterisk); //Show succesfull messsage
                 }
-                else if (seat == "E1" || pickedSeat == "E1" && array1[4, 1] == array2[4, 1])
+                else if (seat == "E1" || pickedSeat == "E1" && seats[4, 1] == seatLabels[4, 1])
                 {
-                    array1[4, 1] = name; // Book this seat fot the person
+                    seats[4, 1] = name; // Book this seat fot the person
                     MessageBox.Show("Successfull booking.", "Successfull", MessageBoxButtons.OK, MessageBoxIcon.Asterisk); //Show succesfull messsage
                 }
-                else if (seat == "E2" || pickedSeat == "E2" && array1[4, 2] == array2[4, 2])
+                else if (seat == "E2" || pickedSeat == "E2" && seats[4, 2] == seatLabels[4, 2])
                 {
-                    array1[4, 2] = name; // Book this seat fot the person
+                    seats[4, 2] = name; // Book this seat fot the person
                     MessageBox.Show("Successfull booking.", "Successfull", MessageBoxButtons.OK, MessageBoxIcon.Asterisk); //Show succesfull messsage
                 }
                 // These else if statments are to tell the user things if sometime doesnt work
@@ -282,7 +282,7 @@ namespace FenviDex
                     // the name.
                     MessageBox.Show("You did not pick a seat." + "\n" + "Please pick a seat.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 }
-                else if (array1[0, 0] != array2[0, 0] && array1[0, 1] != array2[0, 1] && array1[0, 2] != array2[0, 2] && array1[1, 0] != array2[1, 0] && array1[1, 1] != array2[1, 1] && array1[1, 2] != array2[1, 2] && array1[2, 0] != array2[2, 0] && array1[2, 1] != array2[2, 1] && array1[2, 2] != array2[2, 2] && array1[3, 0] != array2[3, 0] && array1[3, 1] != array2[3, 1] && array1[3, 2] != array2[3, 2] && array1[4, 0] != array2[4, 0] && array1[4, 1] != array2[4, 1] && array1[4, 2] != array2[4, 2])
+                else if (seats[0, 0] != seatLabels[0, 0] && seats[0, 1] != seatLabels[0, 1] && seats[0, 2] != seatLabels[0, 2] && seats[1, 0] != seatLabels[1, 0] && seats[1, 1] != seatLabels[1, 1] && seats[1, 2] != seatLabels[1, 2] && seats[2, 0] != seatLabels[2, 0] && seats[2, 1] != seatLabels[2, 1] && seats[2, 2] != seatLabels[2, 2] && seats[3, 0] != seatLabels[3, 0] && seats[3, 1] != seatLabels[3, 1] && seats[3, 2] != seatLabels[3, 2] && seats[4, 0] != seatLabels[4, 0] && seats[4, 1] != seatLabels[4, 1] && seats[4, 2] != seatLabels[4, 2])
                 {
                     // This branch is reached when the picked seat is taken and every other seat is
                     // too. A booking attempt on a full plane falls through to joining the waiting
@@ -382,7 +382,7 @@ namespace FenviDex
         /// </summary>
         private void btnCancel_Click(object sender, EventArgs e) //This button cancel the seat that the person has
         {
-            // The key is matched against array2 labels, so any valid row and seat is accepted
+            // The key is matched against seatLabels, so any valid row and seat is accepted
             // whether or not it was booked.
             pickedSeat = lstRow.Text + lstSeat.Text; //This string is the combination of the seat the person have
             // The same single shift as in booking. It closes the gap an earlier cancel left in
@@ -401,11 +401,11 @@ namespace FenviDex
                 arrayWL[9] = "";
             }
             //Compare the string with the seat that the user is asking to cancel
-            if (pickedSeat == array2[0, 0])
+            if (pickedSeat == seatLabels[0, 0])
             {
                 // Writing the label back marks the seat as free. If the head of the queue takes it
                 // next, it is booked again under their name.
-                array1[0, 0] = array2[0, 0]; // If true then put back this seaat to its oriiginal position
+                seats[0, 0] = seatLabels[0, 0]; // If true then put back this seaat to its oriiginal position
                 
                 MessageBox.Show("Successfull cancelling your seat.", "Successfull", MessageBoxButtons.OK, MessageBoxIcon.Asterisk); //Show succesfull messsage
                 
@@ -413,163 +413,163 @@ namespace FenviDex
                 if (arrayWL[0] != "")
                 {
                     // Only slot 0 is read; the shift above has already closed any gap at the head.
-                    array1[0, 0] = arrayWL[0];
+                    seats[0, 0] = arrayWL[0];
                     // Clearing slot 0 leaves a gap at the head. The next book, cancel, add or show
                     // closes it by shifting the list up.
                     arrayWL[0] = "";
                 }
             }
-            else if (pickedSeat == array2[0, 1])
+            else if (pickedSeat == seatLabels[0, 1])
             {
-                array1[0, 1] = array2[0, 1]; // If true then put back this seaat to its oriiginal position
+                seats[0, 1] = seatLabels[0, 1]; // If true then put back this seaat to its oriiginal position
                 MessageBox.Show("Successfull cancelling your seat.", "Successfull", MessageBoxButtons.OK, MessageBoxIcon.Asterisk); //Show succesfull messsage
                 //If the seat is cancelled then the system will look in the waaiting list and see if someone can have that seat
                 if (arrayWL[0] != "")
                 {
-                    array1[0, 1] = arrayWL[0];
+                    seats[0, 1] = arrayWL[0];
                     arrayWL[0] = "";
                 }
             }
-            else if (pickedSeat == array2[0, 2])
+            else if (pickedSeat == seatLabels[0, 2])
             {
-                array1[0, 2] = array2[0, 2]; // If true then put back this seaat to its oriiginal position
+                seats[0, 2] = seatLabels[0, 2]; // If true then put back this seaat to its oriiginal position
                 MessageBox.Show("Successfull cancelling your seat.", "Successfull", MessageBoxButtons.OK, MessageBoxIcon.Asterisk); //Show succesfull messsage
                 //If the seat is cancelled then the system will look in the waaiting list and see if someone can have that seat
                 if (arrayWL[0] != "")
                 {
-                    array1[0, 2] = arrayWL[0];
+                    seats[0, 2] = arrayWL[0];
                     arrayWL[0] = "";
                 }
             }
-            else if (pickedSeat == array2[1, 0])
+            else if (pickedSeat == seatLabels[1, 0])
             {
-                array1[1, 0] = array2[1, 0]; // If true then put back this seaat to its oriiginal position
+                seats[1, 0] = seatLabels[1, 0]; // If true then put back this seaat to its oriiginal position
                 MessageBox.Show("Successfull cancelling your seat.", "Successfull", MessageBoxButtons.OK, MessageBoxIcon.Asterisk); //Show succesfull messsage
                 //If the seat is cancelled then the system will look in the waaiting list and see if someone can have that seat
                 if (arrayWL[0] != "")
                 {
-                    array1[1, 0] = arrayWL[0];
+                    seats[1, 0] = arrayWL[0];
                     arrayWL[0] = "";
                 }
             }
-            else if (pickedSeat == array2[1, 1])
+            else if (pickedSeat == seatLabels[1, 1])
             {
-                array1[1, 1] = array2[1, 1]; // If true then put back this seaat to its oriiginal position
+                seats[1, 1] = seatLabels[1, 1]; // If true then put back this seaat to its oriiginal position
                 MessageBox.Show("Successfull cancelling your seat.", "Successfull", MessageBoxButtons.OK, MessageBoxIcon.Asterisk); //Show succesfull messsage
                 //If the seat is cancelled then the system will look in the waaiting list and see if someone can have that seat
                 if (arrayWL[0] != "")
                 {
-                    array1[1, 1] = arrayWL[0];
+                    seats[1, 1] = arrayWL[0];
                     arrayWL[0] = "";
                 }
             }
-            else if (pickedSeat == array2[1, 2])
+            else if (pickedSeat == seatLabels[1, 2])
             {
-                array1[1, 2] = array2[1, 2]; // If true then put back this seaat to its oriiginal position
+                seats[1, 2] = seatLabels[1, 2]; // If true then put back this seaat to its oriiginal position
                 MessageBox.Show("Successfull cancelling your seat.", "Successfull", MessageBoxButtons.OK, MessageBoxIcon.Asterisk); //Show succesfull messsage
                 //If the seat is cancelled then the system will look in the waaiting list and see if someone can have that seat
                 if (arrayWL[0] != "")
                 {
-                    array1[1, 2] = arrayWL[0];
+                    seats[1, 2] = arrayWL[0];
                     arrayWL[0] = "";
                 }
             }
-            else if (pickedSeat == array2[2, 0])
+            else if (pickedSeat == seatLabels[2, 0])
             {
-                array1[2, 0] = array2[2, 0]; // If true then put back this seaat to its oriiginal position
+                seats[2, 0] = seatLabels[2, 0]; // If true then put back this seaat to its oriiginal position
                 MessageBox.Show("Successfull cancelling your seat.", "Successfull", MessageBoxButtons.OK, MessageBoxIcon.Asterisk); //Show succesfull messsage
                 //If the seat is cancelled then the system will look in the waaiting list and see if someone can have that seat
                 if (arrayWL[0] != "")
                 {
-                    array1[2, 0] = arrayWL[0];
+                    seats[2, 0] = arrayWL[0];
                     arrayWL[0] = "";
                 }
             }
-            else if (pickedSeat == array2[2, 1])
+            else if (pickedSeat == seatLabels[2, 1])
             {
-                array1[2, 1] = array2[2, 1]; // If true then put back this seaat to its oriiginal position
+                seats[2, 1] = seatLabels[2, 1]; // If true then put back this seaat to its oriiginal position
                 MessageBox.Show("Successfull cancelling your seat.", "Successfull", MessageBoxButtons.OK, MessageBoxIcon.Asterisk); //Show succesfull messsage
                 //If the seat is cancelled then the system will look in the waaiting list and see if someone can have that seat
                 if (arrayWL[0] != "")
                 {
-                    array1[2, 1] = arrayWL[0];
+                    seats[2, 1] = arrayWL[0];
                     arrayWL[0] = "";
                 }
             }
-            else if (pickedSeat == array2[2, 2])
+            else if (pickedSeat == seatLabels[2, 2])
             {
-                array1[2, 2] = array2[2, 2]; // If true then put back this seaat to its oriiginal position
+                seats[2, 2] = seatLabels[2, 2]; // If true then put back this seaat to its oriiginal position
                 MessageBox.Show("Successfull cancelling your seat.", "Successfull", MessageBoxButtons.OK, MessageBoxIcon.Asterisk); //Show succesfull messsage
                 //If the seat is cancelled then the system will look in the waaiting list and see if someone can have that seat
                 if (arrayWL[0] != "")
                 {
-                    array1[2, 2] = arrayWL[0];
+                    seats[2, 2] = arrayWL[0];
                     arrayWL[0] = "";
                 }
             }
-            else if (pickedSeat == array2[3, 0])
+            else if (pickedSeat == seatLabels[3, 0])
             {
-                array1[3, 0] = array2[3, 0]; // If true then put back this seaat to its oriiginal position
+                seats[3, 0] = seatLabels[3, 0]; // If true then put back this seaat to its oriiginal position
                 MessageBox.Show("Successfull cancelling your seat.", "Successfull", MessageBoxButtons.OK, MessageBoxIcon.Asterisk); //Show succesfull messsage
                 //If the seat is cancelled then the system will look in the waaiting list and see if someone can have that seat
                 if (arrayWL[0] != "")
                 {
-                    array1[3, 0] = arrayWL[0];
+                    seats[3, 0] = arrayWL[0];
                     arrayWL[0] = "";
                 }
             }
-            else if (pickedSeat == array2[3, 1])
+            else if (pickedSeat == seatLabels[3, 1])
             {
-                array1[3, 1] = array2[3, 1]; // If true then put back this seaat to its oriiginal position
+                seats[3, 1] = seatLabels[3, 1]; // If true then put back this seaat to its oriiginal position
                 MessageBox.Show("Successfull cancelling your seat.", "Successfull", MessageBoxButtons.OK, MessageBoxIcon.Asterisk); //Show succesfull messsage
                 //If the seat is cancelled then the system will look in the waaiting list and see if someone can have that seat
                 if (arrayWL[0] != "")
                 {
-                    array1[3, 1] = arrayWL[0];
+                    seats[3, 1] = arrayWL[0];
                     arrayWL[0] = "";
                 }
             }
-            else if (pickedSeat == array2[3, 2])
+            else if (pickedSeat == seatLabels[3, 2])
             {
-                array1[3, 2] = array2[3, 2]; // If true then put back this seaat to its oriiginal position
+                seats[3, 2] = seatLabels[3, 2]; // If true then put back this seaat to its oriiginal position
                 MessageBox.Show("Successfull cancelling your seat.", "Successfull", MessageBoxButtons.OK, MessageBoxIcon.Asterisk); //Show succesfull messsage
                 //If the seat is cancelled then the system will look in the waaiting list and see if someone can have that seat
                 if (arrayWL[0] != "")
                 {
-                    array1[3, 2] = arrayWL[0];
+                    seats[3, 2] = arrayWL[0];
                     arrayWL[0] = "";
                 }
             }
-            else if (pickedSeat == array2[4, 0])
+            else if (pickedSeat == seatLabels[4, 0])
             {
-                array1[4, 0] = array2[4, 0]; // If true then put back this seaat to its oriiginal position
+                seats[4, 0] = seatLabels[4, 0]; // If true then put back this seaat to its oriiginal position
                 MessageBox.Show("Successfull cancelling your seat.", "Successfull", MessageBoxButtons.OK, MessageBoxIcon.Asterisk); //Show succesfull messsage
                 //If the seat is cancelled then the system will look in the waaiting list and see if someone can have that seat
                 if (arrayWL[0] != "")
                 {
-                    array1[4, 0] = arrayWL[0];
+                    seats[4, 0] = arrayWL[0];
                     arrayWL[0] = "";
                 }
             }
-            else if (pickedSeat == array2[4, 1])
+            else if (pickedSeat == seatLabels[4, 1])
             {
-                array1[4, 1] = array2[4, 1]; // If true then put back this seaat to its oriiginal position
+                seats[4, 1] = seatLabels[4, 1]; // If true then put back this seaat to its oriiginal position
                 MessageBox.Show("Successfull cancelling your seat.", "Successfull", MessageBoxButtons.OK, MessageBoxIcon.Asterisk); //Show succesfull messsage
                 //If the seat is cancelled then the system will look in the waaiting list and see if someone can have that seat
                 if (arrayWL[0] != "")
                 {
-                    array1[4, 1] = arrayWL[0];
+                    seats[4, 1] = arrayWL[0];
                     arrayWL[0] = "";
                 }
             }
-            else if (pickedSeat == array2[4, 2])
+            else if (pickedSeat == seatLabels[4, 2])
             {
-                array1[4, 2] = array2[4, 2]; // If true then put back this seaat to its oriiginal position
+                seats[4, 2] = seatLabels[4, 2]; // If true then put back this seaat to its oriiginal position
                 MessageBox.Show("Successfull cancelling your seat.", "Successfull", MessageBoxButtons.OK, MessageBoxIcon.Asterisk); //Show succesfull messsage
                 //If the seat is cancelled then the system will look in the waaiting list and see if someone can have that seat
                 if (arrayWL[0] != "")
                 {
-                    array1[4, 2] = arrayWL[0];
+                    seats[4, 2] = arrayWL[0];
                     arrayWL[0] = "";
                 }
             }
@@ -587,7 +587,7 @@ namespace FenviDex
         /// </summary>
         private void btnShowAll_Click(object sender, EventArgs e) //This button displays all the seats current booking and available seats
         {
-            richTextBoxShowAll.Text = (array1[0, 0] + "\n" + array1[0, 1] + "\n" + array1[0, 2] + "\n" + array1[1, 0] + "\n" + array1[1, 1] + "\n" + array1[1, 2] + "\n" + array1[2, 0] + "\n" + array1[2, 1] + "\n" + array1[2, 2] + "\n" + array1[3, 0] + "\n" + array1[3, 1] + "\n" + array1[3, 2] + "\n" + array1[4, 0] + "\n" + array1[4, 1] + "\n" + array1[4, 2]);
+            richTextBoxShowAll.Text = (seats[0, 0] + "\n" + seats[0, 1] + "\n" + seats[0, 2] + "\n" + seats[1, 0] + "\n" + seats[1, 1] + "\n" + seats[1, 2] + "\n" + seats[2, 0] + "\n" + seats[2, 1] + "\n" + seats[2, 2] + "\n" + seats[3, 0] + "\n" + seats[3, 1] + "\n" + seats[3, 2] + "\n" + seats[4, 0] + "\n" + seats[4, 1] + "\n" + seats[4, 2]);
             
         }
 
@@ -598,13 +598,13 @@ namespace FenviDex
         private void btnFillAll_Click(object sender, EventArgs e) // This button books every seat, used to test a full plane
         {
             //Go through all the seats and change them to a placeholder string
-            for(int i = 0; i < array1.GetLength(0); i++)
+            for(int i = 0; i < seats.GetLength(0); i++)
             {
-                for(int j = 0; j < array1.GetLength(1); j++)
+                for(int j = 0; j < seats.GetLength(1); j++)
                 {
                     // Any value other than the cell's label counts as taken. After this loop all
                     // 15 seats are taken, and cancelling any seat frees it again.
-                    array1[i, j] = "gp";
+                    seats[i, j] = "gp";
                 }
             }
         }
@@ -620,7 +620,7 @@ namespace FenviDex
                 MessageBox.Show("You did not enter a name." + "\n" + "Please add your name to the name text box.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Hand); //Show error messsage
             }
             // Check if the plane is not full, so the person cant add themself to the waiting list
-            else if (array1[0, 0] != array2[0, 0] && array1[0, 1] != array2[0, 1] && array1[0, 2] != array2[0, 2] && array1[1, 0] != array2[1, 0] && array1[1, 1] != array2[1, 1] && array1[1, 2] != array2[1, 2] && array1[2, 0] != array2[2, 0] && array1[2, 1] != array2[2, 1] && array1[2, 2] != array2[2, 2] && array1[3, 0] != array2[3, 0] && array1[3, 1] != array2[3, 1] && array1[3, 2] != array2[3, 2] && array1[4, 0] != array2[4, 0] && array1[4, 1] != array2[4, 1] && array1[4, 2] != array2[4, 2])
+            else if (seats[0, 0] != seatLabels[0, 0] && seats[0, 1] != seatLabels[0, 1] && seats[0, 2] != seatLabels[0, 2] && seats[1, 0] != seatLabels[1, 0] && seats[1, 1] != seatLabels[1, 1] && seats[1, 2] != seatLabels[1, 2] && seats[2, 0] != seatLabels[2, 0] && seats[2, 1] != seatLabels[2, 1] && seats[2, 2] != seatLabels[2, 2] && seats[3, 0] != seatLabels[3, 0] && seats[3, 1] != seatLabels[3, 1] && seats[3, 2] != seatLabels[3, 2] && seats[4, 0] != seatLabels[4, 0] && seats[4, 1] != seatLabels[4, 1] && seats[4, 2] != seatLabels[4, 2])
             {
                 // The same single shift as in booking. It closes the gap a cancel leaves in slot 0
                 // before the name is placed.
@@ -746,7 +746,7 @@ namespace FenviDex
 
 /// <summary>
 /// The list items feed the booking key. Joining a lstRow item ("A" to "E") with a lstSeat item ("0"
-/// to "2") gives exactly the labels in array2. Renaming items on either list breaks Status, Book
+/// to "2") gives exactly the labels in seatLabels. Renaming items on either list breaks Status, Book
 /// and Cancel.
 /// </summary>
 private void InitializeComponent()
