@@ -14,7 +14,7 @@ namespace FenviDex
         /* Private member fiels of your class: */
         private string[,] seats = new string[,] { { "A0", "A1", "A2" }, { "B0", "B1", "B2" }, { "C0", "C1", "C2" }, { "D0", "D1", "D2" }, { "E0", "E1", "E2" } }; //Create your 2D array to store the seats
         /// <summary>
-        /// Reference copy of the seat labels. No shown code writes to it, so it is the fixed
+        /// Reference copy of the seat labels. Nothing writes to it, so it is the fixed
         /// yardstick for "free" and the table that cancelling restores labels from.
         /// </summary>
         private string[,] seatLabels = new string[,] { { "A0", "A1", "A2" }, { "B0", "B1", "B2" }, { "C0", "C1", "C2" }, { "D0", "D1", "D2" }, { "E0", "E1", "E2" } };
@@ -735,7 +735,7 @@ namespace FenviDex
 /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
         protected override void Dispose(bool disposing)
         {
-            // No shown code assigns components, so it stays null and only the base class disposal
+            // Nothing assigns components, so it stays null and only the base class disposal
             // runs.
             if (disposing && (components != null))
             {
